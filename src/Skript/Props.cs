@@ -1,0 +1,230 @@
+using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+
+internal sealed partial class Props
+{
+    public static void IzmenenieBylo2(object myObj, [Optional, DefaultParameterValue(false)] ref bool mozhno)
+    {
+        if (peremens.fromIzmenenieBylo)
+        {
+        }
+        else
+        {
+            peremens.fromIzmenenieBylo = true;
+            if (!Iz.IsRT(RuntimeHelpers.GetObjectValue(myObj)))
+            {
+                izmenit(Strings.UCase(peremens.trans("Текст", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Text", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+            }
+            if (!Iz.IsFORM(RuntimeHelpers.GetObjectValue(myObj)))
+            {
+                izmenit(Strings.UCase(peremens.trans("X", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Left", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+                izmenit(Strings.UCase(peremens.trans("Y", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Top", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+            }
+            izmenit(Strings.UCase(peremens.trans("Вышина", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Height", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+            izmenit(Strings.UCase(peremens.trans("Ширина", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Width", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+            if (Iz.IsDP(RuntimeHelpers.GetObjectValue(myObj)))
+            {
+                izmenit(Strings.UCase(peremens.trans("Расстояние разделителя", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SplitterDistance", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+            }
+            if (Iz.IsTP(RuntimeHelpers.GetObjectValue(myObj)))
+            {
+                izmenit(Strings.UCase(peremens.trans("Позиция выделенной закладки", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+            }
+            if (Iz.IsC(RuntimeHelpers.GetObjectValue(myObj)) | Iz.IsL(RuntimeHelpers.GetObjectValue(myObj)))
+            {
+                izmenit(Strings.UCase(peremens.trans("Номер выделенной записи", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+                izmenit(Strings.UCase(peremens.trans("Выделенная запись", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SelectedItem", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+            }
+            peremens.fromIzmenenieBylo = false;
+        }
+    }
+
+    public static void izmenit(string prop, string value, object myObj, ref bool mozhno)
+    {
+        if (NewLateBinding.LateGet(myObj, null, "PropertysUp", new object[0], null, null, null) == null)
+        {
+        }
+        else if (!(Operators.CompareString(GetProperty(RuntimeHelpers.GetObjectValue(myObj), prop, "").str, value, false) == 0) & !(Array.IndexOf((Array)NewLateBinding.LateGet(myObj, null, "PropertysUp", new object[0], null, null, null), prop) == -1))
+        {
+            if (mozhno)
+            {
+                NewLateBinding.LateCall(peremens2.proj, null, "UndoRedo", new object[]
+                {
+                    "#Union Undos(Redos)",
+                    "",
+                    "",
+                    ""
+                }, null, null, null, true);
+            }
+            object form = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(myObj, null, "GetMyForm", new object[0], null, null, null));
+            string setMethod = "SetPropertys";
+            object[] setArgs = new object[]
+            {
+                prop,
+                value,
+                "",
+                RuntimeHelpers.GetObjectValue(myObj)
+            };
+            bool[] copyBack = new bool[]
+            {
+                true,
+                true,
+                false,
+                true
+            };
+            NewLateBinding.LateCall(form, null, setMethod, setArgs, null, null, copyBack, true);
+            if (copyBack[0])
+            {
+                prop = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(setArgs[0]), typeof(string));
+            }
+            if (copyBack[1])
+            {
+                value = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(setArgs[1]), typeof(string));
+            }
+            if (copyBack[3])
+            {
+                myObj = RuntimeHelpers.GetObjectValue(setArgs[3]);
+            }
+            mozhno = true;
+            object mainForm = RuntimeHelpers.GetObjectValue(peremens2.MainForm);
+            string refreshMethod = "RefreshListViewOneItem";
+            object[] refreshArgs = new object[]
+            {
+                prop,
+                value
+            };
+            copyBack = new bool[]
+            {
+                true,
+                true
+            };
+            NewLateBinding.LateCall(mainForm, null, refreshMethod, refreshArgs, null, null, copyBack, true);
+            if (copyBack[0])
+            {
+                prop = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(refreshArgs[0]), typeof(string));
+            }
+            if (copyBack[1])
+            {
+                value = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(refreshArgs[1]), typeof(string));
+            }
+        }
+    }
+
+    public static void IzmenenieByloExpert()
+    {
+        bool changed = false;
+        if (peremens.fromIzmenenieBylo)
+        {
+        }
+        else
+        {
+            peremens.fromIzmenenieBylo = true;
+            if (!(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null) == null))
+            {
+                if (!(NewLateBinding.LateGet(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null), null, "ActiveObj", new object[0], null, null, null) == null))
+                {
+                    int lastIndex = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null), null, "ActiveObj", new object[0], null, null, null), null, "Length", new object[0], null, null, null), RuntimeHelpers.GetObjectValue(1)));
+                    int index = 0;
+                    for (;;)
+                    {
+                        if (index > lastIndex)
+                        {
+                            break;
+                        }
+                        object activeForm = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null));
+                        string memberName = "ActiveObj";
+                        object[] indexArgs = new object[]
+                        {
+                            RuntimeHelpers.GetObjectValue(index)
+                        };
+                        bool[] copyBack = new bool[]
+                        {
+                            true
+                        };
+                        object item = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(activeForm, null, memberName, indexArgs, null, null, copyBack));
+                        if (copyBack[0])
+                        {
+                            index = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(indexArgs[0]), typeof(int));
+                        }
+                        object activeObj = RuntimeHelpers.GetObjectValue(item);
+                        if (Iz.IsTl(RuntimeHelpers.GetObjectValue(activeObj)))
+                        {
+                            string prop = Strings.UCase(peremens.trans("Номера выделенных строк", false, false, false));
+                            object rowsOwner = activeObj;
+                            object selRows = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(rowsOwner, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selRows", new object[0], null, null, null));
+                            object varPrivatePropertys = selRows;
+                            object varPublicPropertys = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "SelectedRows", new object[0], null, null, null));
+                            Props.izmenitExp(prop, ref varPrivatePropertys, varPublicPropertys, ref changed);
+                            selRows = RuntimeHelpers.GetObjectValue(varPrivatePropertys);
+                            NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(rowsOwner, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selRows", new object[]
+                            {
+                                RuntimeHelpers.GetObjectValue(selRows)
+                            }, null, null, true, true);
+                            string prop2 = Strings.UCase(peremens.trans("Номера выделенных столбцов", false, false, false));
+                            object colsOwner = RuntimeHelpers.GetObjectValue(activeObj);
+                            object selCol = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(colsOwner, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selCol", new object[0], null, null, null));
+                            varPrivatePropertys = selCol;
+                            varPublicPropertys = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "SelectedColumns", new object[0], null, null, null));
+                            Props.izmenitExp(prop2, ref varPrivatePropertys, varPublicPropertys, ref changed);
+                            selCol = RuntimeHelpers.GetObjectValue(varPrivatePropertys);
+                            NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(colsOwner, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selCol", new object[]
+                            {
+                                RuntimeHelpers.GetObjectValue(selCol)
+                            }, null, null, true, true);
+                        }
+                        index++;
+                    }
+                    if (changed)
+                    {
+                        NewLateBinding.LateCall(peremens2.MainForm, null, "ReSelectedListViewOneItem", new object[0], null, null, null, true);
+                    }
+                    peremens.fromIzmenenieBylo = false;
+                }
+            }
+        }
+    }
+
+    public static void izmenitExp(string prop, ref object varPrivatePropertys, object varPublicPropertys, ref bool bilo)
+    {
+        varPrivatePropertys = RuntimeHelpers.GetObjectValue(varPublicPropertys);
+        bilo = true;
+        object mainForm = RuntimeHelpers.GetObjectValue(peremens2.MainForm);
+        string refreshMethod = "RefreshListViewOneItem";
+        object[] refreshArgs = new object[]
+        {
+            prop,
+            RuntimeHelpers.GetObjectValue(varPublicPropertys)
+        };
+        bool[] copyBack = new bool[]
+        {
+            true,
+            true
+        };
+        NewLateBinding.LateCall(mainForm, null, refreshMethod, refreshArgs, null, null, copyBack, true);
+        if (copyBack[0])
+        {
+            prop = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(refreshArgs[0]), typeof(string));
+        }
+        if (copyBack[1])
+        {
+            varPublicPropertys = RuntimeHelpers.GetObjectValue(refreshArgs[1]);
+        }
+    }
+
+    public static string SrazuPerevoditHW(string word)
+    {
+        string result;
+        if (peremens.Papks.ContainsKey(Strings.LCase(word)))
+        {
+            result = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("\"", peremens.Papks[Strings.LCase(word)]), "\""));
+        }
+        else
+        {
+            result = null;
+        }
+        return result;
+    }
+}
