@@ -4,12 +4,8 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-internal static class CodeAlg
+internal static partial class CodeAlg
 {
-    public static runB Окно10КнопкаПлюсМинус0 { get; set; }
-    public static runB Окно10КнопкаОчистить0 { get; set; }
-    public static runB Окно10КнопкаСлучайное0 { get; set; }
-    public static runB Окно10КнопкаКорень0 { get; set; }
     public static void Окно10КнопкаПлюсМинус0_Click(object sender, EventArgs e)
     {
         if (peremens.RunProj.isINITIALIZATED) { }

@@ -1,9 +1,8 @@
 using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using projectgenerator;
 
-internal sealed partial class CodeAlg
+internal static partial class CodeAlg
 {
 	private static object GetLateMember(object target, string memberName)
 	{

@@ -1,6 +1,6 @@
 using Microsoft.VisualBasic;
 
-internal sealed class Props
+internal sealed partial class Props
 {
     public static void SetReadOnlys()
     {

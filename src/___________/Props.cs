@@ -4,10 +4,8 @@ using System.Threading;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
-namespace Калькулятор
-{
     //  --- Составляющие объекты для большинства форм движка - свойства, событя и методы ---
-    internal sealed class Props
+    internal sealed partial class Props
     {
         //--------------------------------------------
         //создание составного объекта
@@ -148,7 +146,7 @@ namespace Калькулятор
                 }
                 else if (Operators.CompareString(_type, "Tb", false) == 0)
                 {
-                    NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new LocalizedTrackBar(true, isRun, fromEng) }, null);
+                    NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new TrackBar(true, isRun, fromEng) }, null);
                 }
             }
         }
@@ -311,4 +309,3 @@ namespace Калькулятор
             return "";
         }
     }
-}

@@ -3,10 +3,8 @@ using System.Collections;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-namespace Схема
-{
 	[StandardModule]
-	internal sealed class Props
+	internal sealed partial class Props
 	{
 		public static void CreateArrays()
 		{
@@ -192,8 +190,7 @@ namespace Схема
 			Pustishki.Add("PrD", new PrintDialog(vis: true, left: false, down: false));
 			Pustishki.Add("Tm", new Timer(vis: true, left: false, down: false));
 			Pustishki.Add("Pb", new PictureBoks(top: true, left: false, down: false));
-			Pustishki.Add("Сr", new Calendar(top: true, left: false, down: false));
+			Pustishki.Add("Cr", new Calendar(top: true, left: false, down: false));
 			Pustishki.Add("Tb", new TrackBar(top: true, left: false, down: false));
 		}
 	}
-}

@@ -1,8 +1,7 @@
 using System;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using Kennedy.ManagedHooks;
-internal sealed partial class CodeAlg
+internal static partial class CodeAlg
 {
 
     public static void Окно10КнопкаРавно0_Click(object sender, System.EventArgs e)

@@ -111,7 +111,7 @@ internal sealed partial class Props {
         var loopTo = checked(InstFonts.Families.Length - 1);
         for (var i = 0; i <= loopTo; i = checked(i + 1))
         {
-            peremens.Fonts.Add((object)Strings.LCase(InstFonts.Families[i].Name), (object)InstFonts.Families[i].Name);
+            peremens.Fonts[(object)Strings.LCase(InstFonts.Families[i].Name)] = (object)InstFonts.Families[i].Name;
         }
 
         peremens.Aligns.Clear();
@@ -174,7 +174,7 @@ internal sealed partial class Props {
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Пуск"))), (object)(Environment.GetFolderPath(Environment.SpecialFolder.StartMenu) + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Автозагрузка"))), (object)(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase("System32")), (object)(Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\"));
-        peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase("Windows")), (object)(Path.GetDirectoryName(Environment.GetFolderPath(Environment.SpecialFolder.System)) + @"\"));
+        peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase("Windows")), (object)(Environment.GetFolderPath(Environment.SpecialFolder.Windows) + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Временная папка"))), (object)(Path.GetTempPath() + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Временный файл"))), (object)Path.GetTempFileName());
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Папка пользователя"))), (object)(Environment.GetEnvironmentVariable("USERPROFILE") + @"\"));
