@@ -1,6 +1,7 @@
 using System.Collections;
 using System.Windows.Forms;
 using Microsoft.VisualBasic;
+using Microsoft.VisualBasic.CompilerServices;
 
 //  --- Составные объекты движка: компонент Windows Forms и значения его свойств текстом ---
 //  Параметры конструкторов как у вызовов в CreateNewMyObjs и CreatePustishki: второй (left, в окне — upper) — isRun, down — fromEng.
@@ -40,6 +41,13 @@ internal class Forms : Sostavnoy
     {
         ((runF)obj).MyObj = this;
         MyForm = this;
+    }
+
+    // свойство объекта окна изменено в дизайнере: шаг отмены (объект, свойство, прежнее значение, новое), затем новое значение
+    public void SetPropertys(string prop, string value, string index, object MyObj)
+    {
+        NewLateBinding.LateCall(peremens2.proj, null, "UndoRedo", new object[] { ((Sostavnoy)MyObj).Name, prop, Props.GetProperty(MyObj, prop, "").str, value }, null, null, null, true);
+        Props.SetPropertyMethod(MyObj, prop, value, null, true);
     }
 }
 
@@ -132,7 +140,7 @@ internal class WBrowser : Sostavnoy
 
 internal class Table : Sostavnoy
 {
-    public Table(bool top, bool left, bool down) : base(new DataGridView()) { }
+    public Table(bool top, bool left, bool down) : base(new runTl()) { ((runTl)obj).MyObj = this; }
 }
 
 internal class ComboBoks : Sostavnoy

@@ -1,3 +1,4 @@
+using System.Collections;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -47,6 +48,41 @@ internal class runM : System.Windows.Forms.Control
 {
     public Svoystva Props = new Svoystva();
     public object MyObj { get { return Props.MyObj; } set { Props.MyObj = value; } }
+}
+
+// таблица
+internal class runTl : System.Windows.Forms.DataGridView
+{
+    public SvoystvaTablicy Props = new SvoystvaTablicy();
+    public object MyObj { get { return Props.MyObj; } set { Props.MyObj = value; } }
+}
+
+// свойства таблицы: номера выделенных строк и столбцов (с 1, через запятую); selRows, selCol — последние, что видел дизайнер
+internal class SvoystvaTablicy : Svoystva
+{
+    public object selRows;
+    public object selCol;
+
+    public string SelectedRows
+    {
+        get { return Nomera(true); }
+    }
+
+    public string SelectedColumns
+    {
+        get { return Nomera(false); }
+    }
+
+    private string Nomera(bool stroki)
+    {
+        SortedList nomera = new SortedList();
+        foreach (System.Windows.Forms.DataGridViewCell yacheyka in ((System.Windows.Forms.DataGridView)((Sostavnoy)MyObj).obj).SelectedCells)
+            nomera[(stroki ? yacheyka.RowIndex : yacheyka.ColumnIndex) + 1] = null;
+        string[] spisok = new string[nomera.Count];
+        for (int i = 0; i < nomera.Count; i++)
+            spisok[i] = Conversions.ToString(nomera.GetKey(i));
+        return string.Join(",", spisok);
+    }
 }
 
 // полезный объект

@@ -83,7 +83,7 @@ public class KalkulyatorTests : Programma
         programma.SetApartmentState(ApartmentState.STA);
         programma.Start();
         Form okno = null;
-        while (okno == null || !okno.Visible)
+        while (okno == null || !okno.Visible || !okno.IsHandleCreated)
         {
             Thread.Sleep(50);
             if (peremens.RunProj != null && !peremens.RunProj.isINITIALIZATED)
