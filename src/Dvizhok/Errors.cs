@@ -1,5 +1,3 @@
-using System;
-
 //  --- Сообщения об ошибках в имени объекта (их показывает ValidName) ---
 internal static class Errors
 {
@@ -31,38 +29,5 @@ internal static class Errors
     public static string NameInvalidHW(string word)
     {
         return peremens.trans("Имя не может совпадать со служебным словом") + " \"" + word + "\"";
-    }
-}
-
-//  --- Проверки рода составного объекта ---
-internal static class Iz
-{
-    public static bool IsRT(object MyObj) { return MyObj is RichText; }
-    public static bool IsFORM(object MyObj) { return MyObj is Forms; }
-    public static bool IsDP(object MyObj) { return MyObj is DPanel; }
-    public static bool IsTP(object MyObj) { return MyObj is TPages; }
-    public static bool IsC(object MyObj) { return MyObj is ComboBoks; }
-    public static bool IsL(object MyObj) { return MyObj is ListBoks; }
-    public static bool IsTl(object MyObj) { return MyObj is Table; }
-}
-
-//  --- Событие объекта во время исполнения: среда знает, какое событие обрабатывается сейчас ---
-internal class PropertysSobyt
-{
-    public static PropertysSobyt Tekuschee;     // событие, которое обрабатывается сейчас
-    private PropertysSobyt Predyduschee;        // событие, прерванное этим
-    public object MyObj;                        // составной объект, у которого событие
-
-    public PropertysSobyt(object MyObj, EventArgs e, object args, string Sobyt)
-    {
-        this.MyObj = MyObj;
-        Predyduschee = Tekuschee;
-        Tekuschee = this;
-    }
-
-    // обработка события закончена: сейчас снова идёт прерванное
-    public void Zavershit()
-    {
-        Tekuschee = Predyduschee;
     }
 }

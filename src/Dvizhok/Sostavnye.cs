@@ -223,3 +223,15 @@ internal class Poleznie : Sostavnoy
 {
     public Poleznie(string Name) : base(new PoleznieObj(Name)) { this.Name = Name; }
 }
+
+//  --- Проверки рода составного объекта ---
+internal static class Iz
+{
+    public static bool IsRT(object MyObj) { return MyObj is RichText; }
+    public static bool IsFORM(object MyObj) { return MyObj is Forms; }
+    public static bool IsDP(object MyObj) { return MyObj is DPanel; }
+    public static bool IsTP(object MyObj) { return MyObj is TPages; }
+    public static bool IsC(object MyObj) { return MyObj is ComboBoks; }
+    public static bool IsL(object MyObj) { return MyObj is ListBoks; }
+    public static bool IsTl(object MyObj) { return MyObj is Table; }
+}

@@ -1,3 +1,4 @@
+using System;
 using System.Collections;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
@@ -108,5 +109,26 @@ internal class PoleznieProps
     public string Substring(ref string text, string start, string length)
     {
         return text.Substring(checked(Conversions.ToInteger(start) - 1), Conversions.ToInteger(length));
+    }
+}
+
+//  --- Событие объекта во время исполнения: среда знает, какое событие обрабатывается сейчас ---
+internal class PropertysSobyt
+{
+    public static PropertysSobyt Tekuschee;     // событие, которое обрабатывается сейчас
+    private PropertysSobyt Predyduschee;        // событие, прерванное этим
+    public object MyObj;                        // составной объект, у которого событие
+
+    public PropertysSobyt(object MyObj, EventArgs e, object args, string Sobyt)
+    {
+        this.MyObj = MyObj;
+        Predyduschee = Tekuschee;
+        Tekuschee = this;
+    }
+
+    // обработка события закончена: сейчас снова идёт прерванное
+    public void Zavershit()
+    {
+        Tekuschee = Predyduschee;
     }
 }
