@@ -1,5 +1,4 @@
 using System;
-using System.Collections;
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 
@@ -17,21 +16,19 @@ internal sealed partial class Props
         prop = Strings.UCase(prop);
         int nomer = NomerSvoystva(prop);
         object znachenie = value;
+        bool podhodit = true;
         if (nomer >= 1 & nomer <= 7)
         {
             int chislo;
-            if (!int.TryParse(value, out chislo))
-                nomer = -2;
+            podhodit = int.TryParse(value, out chislo);
             znachenie = chislo;
         }
         else if (nomer >= 9)
         {
-            SortedList tablica = nomer == 9 ? peremens.Colors : peremens.Aligns;
-            znachenie = tablica[Strings.LCase(value)];
-            if (znachenie == null)
-                nomer = -2;
+            znachenie = (nomer == 9 ? peremens.Colors : peremens.Aligns)[Strings.LCase(value)];
+            podhodit = znachenie != null;
         }
-        if (nomer == -2)
+        if (!podhodit)
         {
             tt.err = peremens.trans("Значение") + " \"" + value + "\" " + peremens.trans("не подходит для свойства") + " \"" + prop + "\"";
             return tt;

@@ -51,7 +51,10 @@ internal class RunProject
                 ((Form)forma.obj).Controls.Add((Control)MyObj.obj);
             }
             for (int i = 3; i < chasti.Length; i++)
-                Props.SetProperty(MyObj, chasti[i].Substring(0, chasti[i].IndexOf('=')), chasti[i].Substring(chasti[i].IndexOf('=') + 1));
+            {
+                string[] svoystvo = chasti[i].Split(new[] { '=' }, 2);
+                Props.SetProperty(MyObj, svoystvo[0], svoystvo[1]);
+            }
         }
         foreach (Forms okno in MyForms)
         {

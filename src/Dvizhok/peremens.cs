@@ -68,7 +68,7 @@ internal static class peremens
     // условие, вычисленное в текст ("True"/"False")
     public static bool returnBoolean(string s)
     {
-        return Operators.CompareString(Strings.UCase(s), Strings.UCase(Conversions.ToString(true)), false) == 0;
+        return Operators.CompareString(Strings.UCase(s), "TRUE", false) == 0;
     }
 
     // число из текста; пустой текст — ноль (как после «C»)

@@ -44,22 +44,15 @@ namespace Microsoft.VisualBasic.CompilerServices
             Type tip = Type ?? Instance.GetType();
             object znachenie = Arguments[Arguments.Length - 1];
             PropertyInfo svoystvo = (PropertyInfo)Vybrat(tip.GetProperties(Vse), MemberName, new object[0]);
-            if (svoystvo == null)
+            if (Arguments.Length > 1)
+                LateIndexSet(svoystvo != null ? svoystvo.GetValue(Instance, null) : Pole(tip, MemberName).GetValue(Instance), Arguments, null);
+            else if (svoystvo == null)
             {
                 FieldInfo pole = Pole(tip, MemberName);
-                if (Arguments.Length > 1)
-                    LateIndexSet(pole.GetValue(Instance), Arguments, null);
-                else
-                    pole.SetValue(Instance, Conversions.ChangeType(znachenie, pole.FieldType));
+                pole.SetValue(Instance, Conversions.ChangeType(znachenie, pole.FieldType));
             }
-            else if (Arguments.Length > 1 && svoystvo.GetIndexParameters().Length == 0)
-                LateIndexSet(svoystvo.GetValue(Instance, null), Arguments, null);
             else if (svoystvo.CanWrite)
-            {
-                object[] indeksy = new object[Arguments.Length - 1];
-                Array.Copy(Arguments, indeksy, indeksy.Length);
-                svoystvo.SetValue(Instance, Conversions.ChangeType(znachenie, svoystvo.PropertyType), Privesti(svoystvo.GetIndexParameters(), indeksy));
-            }
+                svoystvo.SetValue(Instance, Conversions.ChangeType(znachenie, svoystvo.PropertyType), null);
             else if (!OptimisticSet)
                 throw new MissingMemberException("Свойство '" + MemberName + "' только для чтения.");
         }
