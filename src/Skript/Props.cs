@@ -181,9 +181,9 @@ internal sealed partial class Props
                     {
                         NewLateBinding.LateCall(peremens2.MainForm, null, "ReSelectedListViewOneItem", new object[0], null, null, null, true);
                     }
-                    peremens.fromIzmenenieBylo = false;
                 }
             }
+            peremens.fromIzmenenieBylo = false;
         }
     }
 

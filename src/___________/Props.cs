@@ -200,7 +200,7 @@ using Microsoft.VisualBasic.CompilerServices;
         //корень куба
         public static double Radical3(string vl)
         {
-            return Math.Pow(Conversions.ToDouble(vl), 1.0 / 3.0);
+            return Math.Sign(Conversions.ToDouble(vl)) * Math.Pow(Math.Abs(Conversions.ToDouble(vl)), 1.0 / 3.0);
         }
 
         //квадрат
@@ -287,10 +287,13 @@ using Microsoft.VisualBasic.CompilerServices;
             return -1.0 * Conversion.Val(vl);
         }
 
+        //один генератор на все вызовы: новые, созданные подряд, дают одно и то же число
+        private static Random sluchaynoe = new Random();
+
         //случайное число поменьше
         public static int RandomNumber(string vl)
         {
-            return new Random().Next(1, checked((int)Math.Round(Conversion.Val(vl))));
+            return sluchaynoe.Next(1, checked((int)Math.Round(Conversion.Val(vl))));
         }
 
         //обратное значение

@@ -120,18 +120,20 @@ using Microsoft.VisualBasic.CompilerServices;
 			peremens.othersSimb = OthersArray;
 			object[] symbolGroups = new object[2] { peremens.uslovs, peremens.othersSimb };
 			int lastGroup = checked(symbolGroups.Length - 1);
+			int simbCount = 0;
 			for (int group = 0; group <= lastGroup; group = checked(group + 1))
 			{
 				int lastSymbol = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(symbolGroups[group], null, "Length", new object[0], null, null, null), 1));
 				for (int symbol = 0; symbol <= lastSymbol; symbol = checked(symbol + 1))
 				{
-					peremens.allSimb = (string[])Utils.CopyArray(peremens.allSimb, new string[checked(group + symbol + 1)]);
-					peremens.allSimb[checked(group + symbol)] = Conversions.ToString(NewLateBinding.LateIndexGet(symbolGroups[group], new object[1] { symbol }, null));
+					peremens.allSimb = (string[])Utils.CopyArray(peremens.allSimb, new string[checked(simbCount + 1)]);
+					peremens.allSimb[simbCount] = Conversions.ToString(NewLateBinding.LateIndexGet(symbolGroups[group], new object[1] { symbol }, null));
+					simbCount = checked(simbCount + 1);
 				}
 			}
 			peremens.VBKeyWords = new string[36]
 			{
-				"and", "or", "not", "nothing", "is", "isnot", "dim", "as", "strint", "object",
+				"and", "or", "not", "nothing", "is", "isnot", "dim", "as", "string", "object",
 				"integer", "char", "new", "public", "private", "class", "module", "array", "function", "event",
 				"handles", "redim", "preserve", "if", "then", "else", "elseif", "end", "for", "to",
 				"next", "step", "while", "do", "loop", "until"

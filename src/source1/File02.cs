@@ -164,7 +164,7 @@ internal sealed partial class Props {
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Интернет кэш"))), (object)(Environment.GetFolderPath(Environment.SpecialFolder.InternetCache) + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase("ApplicationData")), (object)(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Мои документы"))), (object)(Environment.GetFolderPath(Environment.SpecialFolder.Personal) + @"\"));
-        peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Мой компьютер"))), (object)(Environment.GetFolderPath(Environment.SpecialFolder.MyComputer) + @"\"));
+        peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Мой компьютер"))), (object)Environment.GetFolderPath(Environment.SpecialFolder.MyComputer));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Моя музыка"))), (object)(Environment.GetFolderPath(Environment.SpecialFolder.MyMusic) + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Мои рисунки"))), (object)(Environment.GetFolderPath(Environment.SpecialFolder.MyPictures) + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase("ProgramFiles")), (object)(Environment.GetFolderPath(Environment.SpecialFolder.ProgramFiles) + @"\"));
@@ -175,8 +175,8 @@ internal sealed partial class Props {
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Автозагрузка"))), (object)(Environment.GetFolderPath(Environment.SpecialFolder.Startup) + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase("System32")), (object)(Environment.GetFolderPath(Environment.SpecialFolder.System) + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase("Windows")), (object)(Environment.GetFolderPath(Environment.SpecialFolder.Windows) + @"\"));
-        peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Временная папка"))), (object)(Path.GetTempPath() + @"\"));
-        peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Временный файл"))), (object)Path.GetTempFileName());
+        peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Временная папка"))), (object)Path.GetTempPath());
+        peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Временный файл"))), (object)(Path.GetTempPath() + Path.GetRandomFileName()));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Папка пользователя"))), (object)(Environment.GetEnvironmentVariable("USERPROFILE") + @"\"));
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Все пользователи"))), (object)(Environment.GetEnvironmentVariable("ALLUSERSPROFILE") + @"\"));
 
@@ -260,7 +260,7 @@ internal sealed partial class Props {
         peremens.DocumentEncodings.Add((object)Strings.LCase("Simplified Chinese (GB2312)"), (object)Strings.LCase("gb2312"));
         peremens.DocumentEncodings.Add((object)Strings.LCase("Cyrillic (KOI8-R)"), (object)Strings.LCase("koi8-r"));
         peremens.DocumentEncodings.Add((object)Strings.LCase("Korean (KSC5601)"), (object)Strings.LCase("ks_c_5601"));
-        peremens.DocumentEncodings.Add((object)Strings.LCase("Hebrew (ISO-logical)"), (object)Strings.LCase("Windows-1255"));
+        peremens.DocumentEncodings.Add((object)Strings.LCase("Hebrew (ISO-logical)"), (object)Strings.LCase("iso-8859-8-i"));
         peremens.DocumentEncodings.Add((object)Strings.LCase("Hebrew (ISO-Visual)"), (object)Strings.LCase("iso-8859-8"));
         peremens.DocumentEncodings.Add((object)Strings.LCase("Hebrew (DOS)"), (object)Strings.LCase("dos-862"));
         peremens.DocumentEncodings.Add((object)Strings.LCase("Arabic (Windows)"), (object)Strings.LCase("Windows-1256"));

@@ -83,6 +83,7 @@ public class DizaynerTests : Programma
         setka.ClearSelection();
         setka.Rows[0].Selected = true;
         setka.Rows[2].Selected = true;
+        Props.IzmenenieByloExpert();
         proekt.ActiveForm.ActiveObj = (object[])tablicy;
         Props.IzmenenieByloExpert();
         Assert.Equal(new[] { "НОМЕРА ВЫДЕЛЕННЫХ СТРОК = 1,3", "НОМЕРА ВЫДЕЛЕННЫХ СТОЛБЦОВ = 1" }, okno.SpisokSvoystv);
@@ -98,6 +99,9 @@ public class DizaynerTests : Programma
         ToolStripMenuItem cveta = (ToolStripMenuItem)okno.MenuHW.Items[1];
         Assert.Equal("Цвета", cveta.Text);
         Assert.Contains("красный", cveta.DropDownItems.Cast<ToolStripItem>().Select(punkt => punkt.Text));
+        ToolStripMenuItem ramka = (ToolStripMenuItem)okno.MenuHW.Items[13];
+        Assert.Equal("Стиль рамки", ramka.Text);
+        Assert.Contains("линия", ramka.DropDownItems.Cast<ToolStripItem>().Select(punkt => punkt.Text));
         SortedList pustishki = new SortedList();
         Props.CreatePustishki(ref pustishki);
         Assert.Equal(33, pustishki.Count);

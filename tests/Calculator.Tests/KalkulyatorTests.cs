@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
@@ -99,6 +100,7 @@ public class KalkulyatorTests : Programma
         Assert.Equal(System.Drawing.Color.Red, peremens.Colors["красный"]);
         Assert.Contains("КРАСНЫЙ", peremens.AllHWUp);
         Assert.Contains("КОРЕНЬ", peremens.AllFuncs);
+        Assert.Equal(peremens.uslovs.Concat(peremens.othersSimb), peremens.allSimb);
         Assert.Equal(10, peremens.PoleznieObjs.Length);
         Assert.Equal(24, ((Forms)((runF)Okno).MyObj).MyObjs.Length);
         Assert.Equal(System.Drawing.Color.White, ((Control)Objekt("Окно1.Надпись1")).BackColor);
@@ -110,6 +112,7 @@ public class KalkulyatorTests : Programma
     {
         Assert.Equal(3, Props.Radical("9"));
         Assert.Equal(3, Props.Radical3("27"), 10);
+        Assert.Equal(-3, Props.Radical3("-27"), 10);
         Assert.Equal(9, Props.Square("3"));
         Assert.Equal(2, Props.Absolute("-2"));
         Assert.Equal(0, Props.Sine("0"));

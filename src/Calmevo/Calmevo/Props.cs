@@ -69,7 +69,7 @@ internal sealed partial class Props
             {
                 str = peremens.trans("Строка", false, false, false);
             }
-            else if ((Operators.CompareString(arg, Strings.UCase(peremens.trans("X", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("X", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("Порядковый номер строки", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("Порядковый номер символа", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("Y", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("У", false, false, false)), false) == 0))
+            else if ((Operators.CompareString(arg, Strings.UCase(peremens.trans("X", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("Х", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("Порядковый номер строки", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("Порядковый номер символа", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("Y", false, false, false)), false) == 0) | (Operators.CompareString(arg, Strings.UCase(peremens.trans("У", false, false, false)), false) == 0))
             {
                 str = peremens.trans("0", false, false, false);
             }
