@@ -200,7 +200,8 @@ using Microsoft.VisualBasic.CompilerServices;
         //корень куба
         public static double Radical3(string vl)
         {
-            return Math.Sign(Conversions.ToDouble(vl)) * Math.Pow(Math.Abs(Conversions.ToDouble(vl)), 1.0 / 3.0);
+            double chislo = Conversions.ToDouble(vl);
+            return Math.Sign(chislo) * Math.Pow(Math.Abs(chislo), 1.0 / 3.0);
         }
 
         //квадрат

@@ -83,7 +83,7 @@ public class DizaynerTests : Programma
         setka.ClearSelection();
         setka.Rows[0].Selected = true;
         setka.Rows[2].Selected = true;
-        Props.IzmenenieByloExpert();
+        Props.IzmenenieByloExpert();    // без выделенных объектов: после него следующий вызов работает
         proekt.ActiveForm.ActiveObj = (object[])tablicy;
         Props.IzmenenieByloExpert();
         Assert.Equal(new[] { "НОМЕРА ВЫДЕЛЕННЫХ СТРОК = 1,3", "НОМЕРА ВЫДЕЛЕННЫХ СТОЛБЦОВ = 1" }, okno.SpisokSvoystv);
