@@ -11,9 +11,9 @@ internal static partial class CodeAlg
         if (peremens.RunProj.isINITIALIZATED) { }
         else
         {
-            PropertysSobyt l_Init = new PropertysSobyt(Окно10КнопкаПлюсМинус0.MyObj, e, null, "Клик");
+            PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10КнопкаПлюсМинус0.MyObj, e, null, "Клик");
             ((dynamic)peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1")).Props.Text = Props.ChangeSign(Conversions.ToString((object)((dynamic)peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1")).Props.Text));
-            l_Init.Zavershit();
+            __PropertysSobyt.Zavershit();
         }
     }
     public static void Окно10КнопкаОчистить0_Click(object sender, EventArgs e)
@@ -21,11 +21,11 @@ internal static partial class CodeAlg
         if (peremens.RunProj.isINITIALIZATED) { }
         else
         {
-            PropertysSobyt l_Init = new PropertysSobyt(Окно10КнопкаОчистить0.MyObj, e, null, "Клик");
+            PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10КнопкаОчистить0.MyObj, e, null, "Клик");
             ((dynamic)peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1")).Props.Text = "";
             ((dynamic)peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьОперации")).Props.Value = "";
             ((dynamic)peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьЧисла1")).Props.Value = "";
-            l_Init.Zavershit();
+            __PropertysSobyt.Zavershit();
         }
     }
     public static void Окно10КнопкаСлучайное0_Click(object sender, EventArgs e)
@@ -33,9 +33,9 @@ internal static partial class CodeAlg
         if (peremens.RunProj.isINITIALIZATED) { }
         else
         {
-            PropertysSobyt l_Init = new PropertysSobyt(Окно10КнопкаСлучайное0.MyObj, e, null, "Клик");
+            PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10КнопкаСлучайное0.MyObj, e, null, "Клик");
             ((dynamic)peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1")).Props.Text = Props.RandomNumber("100");
-            l_Init.Zavershit();
+            __PropertysSobyt.Zavershit();
         }
     }
     public static void Окно10КнопкаКорень0_Click(object sender, EventArgs e)
@@ -43,9 +43,9 @@ internal static partial class CodeAlg
         if (peremens.RunProj.isINITIALIZATED) { }
         else
         {
-            PropertysSobyt l_Init = new PropertysSobyt(Окно10КнопкаКорень0.MyObj, e, null, "Клик");
+            PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10КнопкаКорень0.MyObj, e, null, "Клик");
             ((dynamic)peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1")).Props.Text = Props.Radical(Conversions.ToString((object)((dynamic)peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1")).Props.Text));
-            l_Init.Zavershit();
+            __PropertysSobyt.Zavershit();
         }
     }
 }

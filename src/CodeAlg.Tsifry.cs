@@ -14,12 +14,12 @@ internal static partial class CodeAlg
 		NewLateBinding.LateSetComplex(target, null, memberName, new object[] { value }, null, null, false, true);
 	}
 
-	public static void Окно10Кнопки6_Click(object sender, EventArgs e)
+	public static void Окно10Кнопки1_Click(object sender, EventArgs e)
 	{
 		if (peremens.RunProj.isINITIALIZATED)
 			return;
 
-		PropertysSobyt loc_PropText = new PropertysSobyt(Окно10Кнопки6.MyObj,
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки1.MyObj,
                                                  e,
                                                  null,
                                                  "Клик");
@@ -32,9 +32,124 @@ internal static partial class CodeAlg
 
 		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
 			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
-				GetLateMember(GetLateMember(GetLateMember(loc_PropText.MyObj, "obj"), "Props"), "Text")));
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
 
-		loc_PropText.Zavershit();
+		__PropertysSobyt.Zavershit();
+	}
+
+	public static void Окно10Кнопки2_Click(object sender, EventArgs e)
+	{
+		if (peremens.RunProj.isINITIALIZATED)
+			return;
+
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки2.MyObj,
+                                                 e,
+                                                 null,
+                                                 "Клик");
+
+		if (peremens.returnBoolean(Conversions.ToString(Operators.CompareObjectEqual(Strings.UCase(Conversions.ToString(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value"))), Strings.UCase("Надо очистить экран"), false))))
+		{
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text", "");
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value", "");
+		}
+
+		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
+			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
+
+		__PropertysSobyt.Zavershit();
+	}
+
+	public static void Окно10Кнопки3_Click(object sender, EventArgs e)
+	{
+		if (peremens.RunProj.isINITIALIZATED)
+			return;
+
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки3.MyObj,
+                                                 e,
+                                                 null,
+                                                 "Клик");
+
+		if (peremens.returnBoolean(Conversions.ToString(Operators.CompareObjectEqual(Strings.UCase(Conversions.ToString(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value"))), Strings.UCase("Надо очистить экран"), false))))
+		{
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text", "");
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value", "");
+		}
+
+		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
+			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
+
+		__PropertysSobyt.Zavershit();
+	}
+
+	public static void Окно10Кнопки4_Click(object sender, EventArgs e)
+	{
+		if (peremens.RunProj.isINITIALIZATED)
+			return;
+
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки4.MyObj,
+                                                 e,
+                                                 null,
+                                                 "Клик");
+
+		if (peremens.returnBoolean(Conversions.ToString(Operators.CompareObjectEqual(Strings.UCase(Conversions.ToString(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value"))), Strings.UCase("Надо очистить экран"), false))))
+		{
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text", "");
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value", "");
+		}
+
+		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
+			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
+
+		__PropertysSobyt.Zavershit();
+	}
+
+	public static void Окно10Кнопки5_Click(object sender, EventArgs e)
+	{
+		if (peremens.RunProj.isINITIALIZATED)
+			return;
+
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки5.MyObj,
+                                                 e,
+                                                 null,
+                                                 "Клик");
+
+		if (peremens.returnBoolean(Conversions.ToString(Operators.CompareObjectEqual(Strings.UCase(Conversions.ToString(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value"))), Strings.UCase("Надо очистить экран"), false))))
+		{
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text", "");
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value", "");
+		}
+
+		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
+			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
+
+		__PropertysSobyt.Zavershit();
+	}
+
+	public static void Окно10Кнопки6_Click(object sender, EventArgs e)
+	{
+		if (peremens.RunProj.isINITIALIZATED)
+			return;
+
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки6.MyObj,
+                                                 e,
+                                                 null,
+                                                 "Клик");
+
+		if (peremens.returnBoolean(Conversions.ToString(Operators.CompareObjectEqual(Strings.UCase(Conversions.ToString(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value"))), Strings.UCase("Надо очистить экран"), false))))
+		{
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text", "");
+			SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.ПамятьСтирания"), "Props"), "Value", "");
+		}
+
+		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
+			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
+
+		__PropertysSobyt.Zavershit();
 	}
 
 	public static void Окно10Кнопки7_Click(object sender, EventArgs e)
@@ -42,7 +157,7 @@ internal static partial class CodeAlg
 		if (peremens.RunProj.isINITIALIZATED)
 			return;
 
-		PropertysSobyt loc_PropText = new PropertysSobyt(Окно10Кнопки7.MyObj,
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки7.MyObj,
                                                  e,
                                                  null,
                                                  "Клик");
@@ -55,9 +170,9 @@ internal static partial class CodeAlg
 
 		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
 			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
-				GetLateMember(GetLateMember(GetLateMember(loc_PropText.MyObj, "obj"), "Props"), "Text")));
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
 
-		loc_PropText.Zavershit();
+		__PropertysSobyt.Zavershit();
 	}
 
 	public static void Окно10Кнопки8_Click(object sender, EventArgs e)
@@ -65,7 +180,7 @@ internal static partial class CodeAlg
 		if (peremens.RunProj.isINITIALIZATED)
 			return;
 
-		PropertysSobyt loc_PropText = new PropertysSobyt(Окно10Кнопки8.MyObj,
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки8.MyObj,
                                                  e,
                                                  null,
                                                  "Клик");
@@ -78,9 +193,9 @@ internal static partial class CodeAlg
 
 		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
 			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
-				GetLateMember(GetLateMember(GetLateMember(loc_PropText.MyObj, "obj"), "Props"), "Text")));
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
 
-		loc_PropText.Zavershit();
+		__PropertysSobyt.Zavershit();
 	}
 
 	public static void Окно10Кнопки9_Click(object sender, EventArgs e)
@@ -88,7 +203,7 @@ internal static partial class CodeAlg
 		if (peremens.RunProj.isINITIALIZATED)
 			return;
 
-		PropertysSobyt loc_PropText = new PropertysSobyt(Окно10Кнопки9.MyObj,
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки9.MyObj,
                                                  e,
                                                  null,
                                                  "Клик");
@@ -101,9 +216,9 @@ internal static partial class CodeAlg
 
 		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
 			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
-				GetLateMember(GetLateMember(GetLateMember(loc_PropText.MyObj, "obj"), "Props"), "Text")));
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
 
-		loc_PropText.Zavershit();
+		__PropertysSobyt.Zavershit();
 	}
 
 	public static void Окно10Кнопки10_Click(object sender, EventArgs e)
@@ -111,7 +226,7 @@ internal static partial class CodeAlg
 		if (peremens.RunProj.isINITIALIZATED)
 			return;
 
-		PropertysSobyt loc_PropText = new PropertysSobyt(Окно10Кнопки10.MyObj,
+		PropertysSobyt __PropertysSobyt = new PropertysSobyt(Окно10Кнопки10.MyObj,
                                                  e,
                                                  null,
                                                  "Клик");
@@ -124,8 +239,8 @@ internal static partial class CodeAlg
 
 		SetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text",
 			Operators.ConcatenateObject(GetLateMember(GetLateMember(peremens.RunProj.GetObjFromUniqName("Окно1.Надпись1"), "Props"), "Text"),
-				GetLateMember(GetLateMember(GetLateMember(loc_PropText.MyObj, "obj"), "Props"), "Text")));
+				GetLateMember(GetLateMember(GetLateMember(__PropertysSobyt.MyObj, "obj"), "Props"), "Text")));
 
-		loc_PropText.Zavershit();
+		__PropertysSobyt.Zavershit();
 	}
 }
