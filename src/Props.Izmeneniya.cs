@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 
 internal sealed partial class Props
@@ -14,29 +13,29 @@ internal sealed partial class Props
         else
         {
             peremens.fromIzmenenieBylo = true;
-            if (!Iz.IsRT(RuntimeHelpers.GetObjectValue(myObj)))
+            if (!Iz.IsRT(myObj))
             {
-                izmenit(Strings.UCase(peremens.trans("Текст", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Text", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+                izmenit(Strings.UCase(peremens.trans("Текст", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Text", new object[0], null, null, null)), myObj, ref mozhno);
             }
-            if (!Iz.IsFORM(RuntimeHelpers.GetObjectValue(myObj)))
+            if (!Iz.IsFORM(myObj))
             {
-                izmenit(Strings.UCase(peremens.trans("X", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Left", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
-                izmenit(Strings.UCase(peremens.trans("Y", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Top", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+                izmenit(Strings.UCase(peremens.trans("X", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Left", new object[0], null, null, null)), myObj, ref mozhno);
+                izmenit(Strings.UCase(peremens.trans("Y", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Top", new object[0], null, null, null)), myObj, ref mozhno);
             }
-            izmenit(Strings.UCase(peremens.trans("Вышина", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Height", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
-            izmenit(Strings.UCase(peremens.trans("Ширина", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Width", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
-            if (Iz.IsDP(RuntimeHelpers.GetObjectValue(myObj)))
+            izmenit(Strings.UCase(peremens.trans("Вышина", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Height", new object[0], null, null, null)), myObj, ref mozhno);
+            izmenit(Strings.UCase(peremens.trans("Ширина", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "Width", new object[0], null, null, null)), myObj, ref mozhno);
+            if (Iz.IsDP(myObj))
             {
-                izmenit(Strings.UCase(peremens.trans("Расстояние разделителя", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SplitterDistance", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+                izmenit(Strings.UCase(peremens.trans("Расстояние разделителя", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SplitterDistance", new object[0], null, null, null)), myObj, ref mozhno);
             }
-            if (Iz.IsTP(RuntimeHelpers.GetObjectValue(myObj)))
+            if (Iz.IsTP(myObj))
             {
-                izmenit(Strings.UCase(peremens.trans("Позиция выделенной закладки", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+                izmenit(Strings.UCase(peremens.trans("Позиция выделенной закладки", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null)), myObj, ref mozhno);
             }
-            if (Iz.IsC(RuntimeHelpers.GetObjectValue(myObj)) | Iz.IsL(RuntimeHelpers.GetObjectValue(myObj)))
+            if (Iz.IsC(myObj) | Iz.IsL(myObj))
             {
-                izmenit(Strings.UCase(peremens.trans("Номер выделенной записи", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
-                izmenit(Strings.UCase(peremens.trans("Выделенная запись", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SelectedItem", new object[0], null, null, null)), RuntimeHelpers.GetObjectValue(myObj), ref mozhno);
+                izmenit(Strings.UCase(peremens.trans("Номер выделенной записи", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SelectedIndex", new object[0], null, null, null)), myObj, ref mozhno);
+                izmenit(Strings.UCase(peremens.trans("Выделенная запись", false, false, false)), Conversions.ToString(NewLateBinding.LateGet(NewLateBinding.LateGet(myObj, null, "obj", new object[0], null, null, null), null, "SelectedItem", new object[0], null, null, null)), myObj, ref mozhno);
             }
             peremens.fromIzmenenieBylo = false;
         }
@@ -47,7 +46,7 @@ internal sealed partial class Props
         if (NewLateBinding.LateGet(myObj, null, "PropertysUp", new object[0], null, null, null) == null)
         {
         }
-        else if (!(Operators.CompareString(GetProperty(RuntimeHelpers.GetObjectValue(myObj), prop, "").str, value, false) == 0) & !(Array.IndexOf((Array)NewLateBinding.LateGet(myObj, null, "PropertysUp", new object[0], null, null, null), prop) == -1))
+        else if (!(Operators.CompareString(GetProperty(myObj, prop, "").str, value, false) == 0) & !(Array.IndexOf((Array)NewLateBinding.LateGet(myObj, null, "PropertysUp", new object[0], null, null, null), prop) == -1))
         {
             if (mozhno)
             {
@@ -59,14 +58,13 @@ internal sealed partial class Props
                     ""
                 }, null, null, null, true);
             }
-            object form = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(myObj, null, "GetMyForm", new object[0], null, null, null));
-            string setMethod = "SetPropertys";
+            object form = NewLateBinding.LateGet(myObj, null, "GetMyForm", new object[0], null, null, null);
             object[] setArgs = new object[]
             {
                 prop,
                 value,
                 "",
-                RuntimeHelpers.GetObjectValue(myObj)
+                myObj
             };
             bool[] copyBack = new bool[]
             {
@@ -75,22 +73,20 @@ internal sealed partial class Props
                 false,
                 true
             };
-            NewLateBinding.LateCall(form, null, setMethod, setArgs, null, null, copyBack, true);
+            NewLateBinding.LateCall(form, null, "SetPropertys", setArgs, null, null, copyBack, true);
             if (copyBack[0])
             {
-                prop = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(setArgs[0]), typeof(string));
+                prop = (string)Conversions.ChangeType(setArgs[0], typeof(string));
             }
             if (copyBack[1])
             {
-                value = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(setArgs[1]), typeof(string));
+                value = (string)Conversions.ChangeType(setArgs[1], typeof(string));
             }
             if (copyBack[3])
             {
-                myObj = RuntimeHelpers.GetObjectValue(setArgs[3]);
+                myObj = setArgs[3];
             }
             mozhno = true;
-            object mainForm = RuntimeHelpers.GetObjectValue(peremens2.MainForm);
-            string refreshMethod = "RefreshListViewOneItem";
             object[] refreshArgs = new object[]
             {
                 prop,
@@ -101,14 +97,14 @@ internal sealed partial class Props
                 true,
                 true
             };
-            NewLateBinding.LateCall(mainForm, null, refreshMethod, refreshArgs, null, null, copyBack, true);
+            NewLateBinding.LateCall(peremens2.MainForm, null, "RefreshListViewOneItem", refreshArgs, null, null, copyBack, true);
             if (copyBack[0])
             {
-                prop = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(refreshArgs[0]), typeof(string));
+                prop = (string)Conversions.ChangeType(refreshArgs[0], typeof(string));
             }
             if (copyBack[1])
             {
-                value = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(refreshArgs[1]), typeof(string));
+                value = (string)Conversions.ChangeType(refreshArgs[1], typeof(string));
             }
         }
     }
@@ -126,53 +122,41 @@ internal sealed partial class Props
             {
                 if (!(NewLateBinding.LateGet(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null), null, "ActiveObj", new object[0], null, null, null) == null))
                 {
-                    int lastIndex = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null), null, "ActiveObj", new object[0], null, null, null), null, "Length", new object[0], null, null, null), RuntimeHelpers.GetObjectValue(1)));
+                    int lastIndex = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null), null, "ActiveObj", new object[0], null, null, null), null, "Length", new object[0], null, null, null), 1));
                     int index = 0;
-                    for (;;)
+                    while (index <= lastIndex)
                     {
-                        if (index > lastIndex)
-                        {
-                            break;
-                        }
-                        object activeForm = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null));
-                        string memberName = "ActiveObj";
+                        object activeForm = NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null);
                         object[] indexArgs = new object[]
                         {
-                            RuntimeHelpers.GetObjectValue(index)
+                            index
                         };
                         bool[] copyBack = new bool[]
                         {
                             true
                         };
-                        object item = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(activeForm, null, memberName, indexArgs, null, null, copyBack));
+                        object activeObj = NewLateBinding.LateGet(activeForm, null, "ActiveObj", indexArgs, null, null, copyBack);
                         if (copyBack[0])
                         {
-                            index = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(indexArgs[0]), typeof(int));
+                            index = (int)Conversions.ChangeType(indexArgs[0], typeof(int));
                         }
-                        object activeObj = RuntimeHelpers.GetObjectValue(item);
-                        if (Iz.IsTl(RuntimeHelpers.GetObjectValue(activeObj)))
+                        if (Iz.IsTl(activeObj))
                         {
                             string prop = Strings.UCase(peremens.trans("Номера выделенных строк", false, false, false));
-                            object rowsOwner = activeObj;
-                            object selRows = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(rowsOwner, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selRows", new object[0], null, null, null));
-                            object varPrivatePropertys = selRows;
-                            object varPublicPropertys = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "SelectedRows", new object[0], null, null, null));
-                            Props.izmenitExp(prop, ref varPrivatePropertys, varPublicPropertys, ref changed);
-                            selRows = RuntimeHelpers.GetObjectValue(varPrivatePropertys);
-                            NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(rowsOwner, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selRows", new object[]
+                            object selRows = NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selRows", new object[0], null, null, null);
+                            object varPublicPropertys = NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "SelectedRows", new object[0], null, null, null);
+                            Props.izmenitExp(prop, ref selRows, varPublicPropertys, ref changed);
+                            NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selRows", new object[]
                             {
-                                RuntimeHelpers.GetObjectValue(selRows)
+                                selRows
                             }, null, null, true, true);
                             string prop2 = Strings.UCase(peremens.trans("Номера выделенных столбцов", false, false, false));
-                            object colsOwner = RuntimeHelpers.GetObjectValue(activeObj);
-                            object selCol = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(colsOwner, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selCol", new object[0], null, null, null));
-                            varPrivatePropertys = selCol;
-                            varPublicPropertys = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "SelectedColumns", new object[0], null, null, null));
-                            Props.izmenitExp(prop2, ref varPrivatePropertys, varPublicPropertys, ref changed);
-                            selCol = RuntimeHelpers.GetObjectValue(varPrivatePropertys);
-                            NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(colsOwner, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selCol", new object[]
+                            object selCol = NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selCol", new object[0], null, null, null);
+                            varPublicPropertys = NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "SelectedColumns", new object[0], null, null, null);
+                            Props.izmenitExp(prop2, ref selCol, varPublicPropertys, ref changed);
+                            NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selCol", new object[]
                             {
-                                RuntimeHelpers.GetObjectValue(selCol)
+                                selCol
                             }, null, null, true, true);
                         }
                         index++;
@@ -189,28 +173,26 @@ internal sealed partial class Props
 
     public static void izmenitExp(string prop, ref object varPrivatePropertys, object varPublicPropertys, ref bool bilo)
     {
-        varPrivatePropertys = RuntimeHelpers.GetObjectValue(varPublicPropertys);
+        varPrivatePropertys = varPublicPropertys;
         bilo = true;
-        object mainForm = RuntimeHelpers.GetObjectValue(peremens2.MainForm);
-        string refreshMethod = "RefreshListViewOneItem";
         object[] refreshArgs = new object[]
         {
             prop,
-            RuntimeHelpers.GetObjectValue(varPublicPropertys)
+            varPublicPropertys
         };
         bool[] copyBack = new bool[]
         {
             true,
             true
         };
-        NewLateBinding.LateCall(mainForm, null, refreshMethod, refreshArgs, null, null, copyBack, true);
+        NewLateBinding.LateCall(peremens2.MainForm, null, "RefreshListViewOneItem", refreshArgs, null, null, copyBack, true);
         if (copyBack[0])
         {
-            prop = (string)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(refreshArgs[0]), typeof(string));
+            prop = (string)Conversions.ChangeType(refreshArgs[0], typeof(string));
         }
         if (copyBack[1])
         {
-            varPublicPropertys = RuntimeHelpers.GetObjectValue(refreshArgs[1]);
+            varPublicPropertys = refreshArgs[1];
         }
     }
 
