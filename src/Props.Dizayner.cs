@@ -1,7 +1,6 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
 using System;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 internal sealed partial class Props
@@ -14,19 +13,17 @@ internal sealed partial class Props
             (Operators.CompareString(arg, Strings.UCase(peremens.trans("Новый путь к файлу", false, false, false)), false) == 0 |
             (Operators.CompareString(arg, Strings.UCase(peremens.trans("Путь к файлу или папке", false, false, false)), false) == 0)))
         {
-            str = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject((object)"\"\\", NewLateBinding.LateGet(peremens2.proj, (Type)null, "iPathShort", new object[0], (string[])null, (Type[])null, (bool[])null)), (object)@"\"), NewLateBinding.LateGet(peremens2.proj, (Type)null, "pPicNameDef", new object[0], (string[])null, (Type[])null, (bool[])null)), (object)".jpg\""));
+            str = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject(Operators.ConcatenateObject("\"\\", NewLateBinding.LateGet(peremens2.proj, null, "iPathShort", new object[0], null, null, null)), @"\"), NewLateBinding.LateGet(peremens2.proj, null, "pPicNameDef", new object[0], null, null, null)), ".jpg\""));
         }
         else if (Operators.CompareString(arg, Strings.UCase(peremens.trans("Путь к папке", false, false, false)), false) == 0)
         {
-            str = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject((object)"\"\\", NewLateBinding.LateGet(peremens2.proj, (Type)null, "iPathShort", new object[0], (string[])null, (Type[])null, (bool[])null)), (object)"\""));
+            str = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject("\"\\", NewLateBinding.LateGet(peremens2.proj, null, "iPathShort", new object[0], null, null, null)), "\""));
         }
         else
         {
-            string[] strArray;
             if (Operators.CompareString(arg, Strings.UCase(peremens.trans("Что сохранять", false, false, false)), false) == 0)
             {
-                strArray = new string[] { peremens.trans("Окно", false, false, false), "1.", peremens.trans("Окно", false, false, false), "1.", peremens.trans("Текст", false, false, false) };
-                str = string.Concat(strArray);
+                str = string.Concat(peremens.trans("Окно", false, false, false), "1.", peremens.trans("Окно", false, false, false), "1.", peremens.trans("Текст", false, false, false));
             }
             else if (Operators.CompareString(arg, Strings.UCase(peremens.trans("Что искать", false, false, false)), false) == 0)
             {
@@ -34,8 +31,7 @@ internal sealed partial class Props
             }
             else if (Operators.CompareString(arg, Strings.UCase(peremens.trans("Рисунок для сохранения", false, false, false)), false) == 0)
             {
-                strArray = new string[] { peremens.trans("Окно", false, false, false), "1.", peremens.trans("Окно", false, false, false), "1.", peremens.trans("Фоновой рисунок", false, false, false) };
-                str = string.Concat(strArray);
+                str = string.Concat(peremens.trans("Окно", false, false, false), "1.", peremens.trans("Окно", false, false, false), "1.", peremens.trans("Фоновой рисунок", false, false, false));
             }
             else if (Operators.CompareString(arg, Strings.UCase(peremens.trans("Заменять совпадающие файлы", false, false, false)), false) == 0)
             {
@@ -127,23 +123,19 @@ internal sealed partial class Props
             }
             else if (Operators.CompareString(arg, Strings.UCase(peremens.trans("Код VBScript", false, false, false)), false) == 0)
             {
-                strArray = new string[] { "\"Sub main()", Conversions.ToString(Strings.Chr(182)), " msgbox(\"\"", peremens.trans("Привет", false, false, false), "!\"\")", Conversions.ToString(Strings.Chr(182)), "End Sub\"" };
-                str = string.Concat(strArray);
+                str = string.Concat("\"Sub main()", Conversions.ToString(Strings.Chr(182)), " msgbox(\"\"", peremens.trans("Привет", false, false, false), "!\"\")", Conversions.ToString(Strings.Chr(182)), "End Sub\"");
             }
             else if (Operators.CompareString(arg, Strings.UCase(peremens.trans("Код Алгоритма 2", false, false, false)), false) == 0)
             {
-                strArray = new string[] { "\"_", peremens.trans("Полезные объекты", false, false, false), "._", peremens.trans("Показать сообщение", false, false, false), "._", peremens.trans("Запустить сообщение", false, false, false), "(\"\"", peremens.trans("Привет", false, false, false), "!\"\", ", peremens.trans("Ок", false, false, false), ", ", peremens.trans("Обычный", false, false, false), ", )\"" };
-                str = string.Concat(strArray);
+                str = string.Concat("\"_", peremens.trans("Полезные объекты", false, false, false), "._", peremens.trans("Показать сообщение", false, false, false), "._", peremens.trans("Запустить сообщение", false, false, false), "(\"\"", peremens.trans("Привет", false, false, false), "!\"\", ", peremens.trans("Ок", false, false, false), ", ", peremens.trans("Обычный", false, false, false), ", )\"");
             }
             else if (Operators.CompareString(arg, Strings.UCase(peremens.trans("Код VBNet", false, false, false)), false) == 0)
             {
-                strArray = new string[] { "\"Imports System.Windows.Forms", Conversions.ToString(Strings.Chr(182)), "'", peremens.trans("Класс MainClass и функция Main должны обязательно присутствовать", false, false, false), Conversions.ToString(Strings.Chr(182)), "Public Class MainClass ", Conversions.ToString(Strings.Chr(182)), "   Public Function Main()", Conversions.ToString(Strings.Chr(182)), "       Dim frm as New Form", Conversions.ToString(Strings.Chr(182)), "       frm.Text=\"\"", peremens.trans("Привет", false, false, false), "!\"\"", Conversions.ToString(Strings.Chr(182)), "       frm.Show", Conversions.ToString(Strings.Chr(182)), "   End Function", Conversions.ToString(Strings.Chr(182)), "End Class\"" };
-                str = string.Concat(strArray);
+                str = string.Concat("\"Imports System.Windows.Forms", Conversions.ToString(Strings.Chr(182)), "'", peremens.trans("Класс MainClass и функция Main должны обязательно присутствовать", false, false, false), Conversions.ToString(Strings.Chr(182)), "Public Class MainClass ", Conversions.ToString(Strings.Chr(182)), "   Public Function Main()", Conversions.ToString(Strings.Chr(182)), "       Dim frm as New Form", Conversions.ToString(Strings.Chr(182)), "       frm.Text=\"\"", peremens.trans("Привет", false, false, false), "!\"\"", Conversions.ToString(Strings.Chr(182)), "       frm.Show", Conversions.ToString(Strings.Chr(182)), "   End Function", Conversions.ToString(Strings.Chr(182)), "End Class\"");
             }
             else if (Operators.CompareString(arg, Strings.UCase(peremens.trans("Код CSharp", false, false, false)), false) == 0)
             {
-                strArray = new string[] { "\"using System.Windows.Forms;", Conversions.ToString(Strings.Chr(182)), "//", peremens.trans("Класс MainClass и функция Main должны обязательно присутствовать", false, false, false), Conversions.ToString(Strings.Chr(182)), "public class MainClass  {", Conversions.ToString(Strings.Chr(182)), "   public void Main() {", Conversions.ToString(Strings.Chr(182)), "       Form frm = new Form();", Conversions.ToString(Strings.Chr(182)), "       frm.Text=\"\"", peremens.trans("Привет", false, false, false), "!\"\";", Conversions.ToString(Strings.Chr(182)), "       frm.Show();", Conversions.ToString(Strings.Chr(182)), "   }", Conversions.ToString(Strings.Chr(182)), "}\"" };
-                str = string.Concat(strArray);
+                str = string.Concat("\"using System.Windows.Forms;", Conversions.ToString(Strings.Chr(182)), "//", peremens.trans("Класс MainClass и функция Main должны обязательно присутствовать", false, false, false), Conversions.ToString(Strings.Chr(182)), "public class MainClass  {", Conversions.ToString(Strings.Chr(182)), "   public void Main() {", Conversions.ToString(Strings.Chr(182)), "       Form frm = new Form();", Conversions.ToString(Strings.Chr(182)), "       frm.Text=\"\"", peremens.trans("Привет", false, false, false), "!\"\";", Conversions.ToString(Strings.Chr(182)), "       frm.Show();", Conversions.ToString(Strings.Chr(182)), "   }", Conversions.ToString(Strings.Chr(182)), "}\"");
             }
             else if (Operators.CompareString(arg, Strings.UCase(peremens.trans("SQL запрос выборки из базы данных", false, false, false)), false) == 0)
             {
@@ -172,17 +164,17 @@ internal sealed partial class Props
     public static bool ValidName(string name)
     {
         int index;
-        bool flag;
+        bool valid;
         if (name.Length == 0)
         {
             Interaction.MsgBox(Errors.NameInvalidLength(name), MsgBoxStyle.Exclamation, null);
-            flag = false;
+            valid = false;
         }
         else
         {
-            int num2 = name.Length - 1;
+            int lastChar = name.Length - 1;
             index = 0;
-            while (index <= num2)
+            while (index <= lastChar)
             {
                 if ((!((char.IsLetter(name[index]) | char.IsDigit(name[index])) | (Operators.CompareString(Conversions.ToString(name[index]), " ", false) == 0))))
                 {
@@ -194,18 +186,18 @@ internal sealed partial class Props
             if (Operators.CompareString(Conversions.ToString(name[0]), " ", false) == 0)
             {
                 Interaction.MsgBox(Errors.NameInvalidProbels(name), MsgBoxStyle.Exclamation, null);
-                flag = false;
+                valid = false;
             }
             else if (char.IsDigit(name, 0))
             {
                 Interaction.MsgBox(Errors.NameInvalidDigit(name), MsgBoxStyle.Exclamation, null);
-                flag = false;
+                valid = false;
             }
             else
             {
-                int num4 = peremens.AllFuncs.Length - 1;
+                int lastFunc = peremens.AllFuncs.Length - 1;
                 index = 0;
-                while (index <= num4)
+                while (index <= lastFunc)
                 {
                     if (Operators.CompareString(Strings.LCase(peremens.AllFuncs[index]), Strings.LCase(name), false) == 0)
                     {
@@ -214,9 +206,9 @@ internal sealed partial class Props
                     }
                     index++;
                 }
-                int num6 = peremens.AllHW.Length - 1;
+                int lastHW = peremens.AllHW.Length - 1;
                 index = 0;
-                while (index <= num6)
+                while (index <= lastHW)
                 {
                     if (Operators.CompareString(Strings.LCase(peremens.AllHW[index]), Strings.LCase(name), false) == 0)
                     {
@@ -225,9 +217,9 @@ internal sealed partial class Props
                     }
                     index++;
                 }
-                int num8 = peremens.VBKeyWords.Length - 1;
+                int lastKeyWord = peremens.VBKeyWords.Length - 1;
                 index = 0;
-                while (index <= num8)
+                while (index <= lastKeyWord)
                 {
                     if (Operators.CompareString(Strings.LCase(peremens.VBKeyWords[index]), Strings.LCase(name), false) == 0)
                     {
@@ -236,16 +228,16 @@ internal sealed partial class Props
                     }
                     index++;
                 }
-                flag = true;
+                valid = true;
             }
         }
-        return flag;
+        return valid;
     }
 
     public static void IzmenenieBylo(bool withNoMarkerVis = true)
     {
         int index;
-        bool flag = false;
+        bool changed = false;
         if (NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null) == null)
         {
         }
@@ -255,25 +247,22 @@ internal sealed partial class Props
             {
                 return;
             }
-            int num2 = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null), null, "ActiveObj", new object[0], null, null, null), null, "Length", new object[0], null, null, null), 1));
+            int lastIndex = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null), null, "ActiveObj", new object[0], null, null, null), null, "Length", new object[0], null, null, null), 1));
             index = 0;
-            while (index <= num2)
+            while (index <= lastIndex)
             {
-                object objectValue = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null));
-                string name = "ActiveObj";
-                object[] objArray1 = new object[] { index };
-                object[] objArray = objArray1;
-                object[] arguments = objArray;
+                object activeForm = NewLateBinding.LateGet(peremens2.proj, null, "ActiveForm", new object[0], null, null, null);
+                object[] indexArgs = new object[] { index };
                 bool[] copyBack = new bool[] { true };
-                object obj3 = NewLateBinding.LateGet(objectValue, null, name, arguments, null, null, copyBack);
+                object activeObj = NewLateBinding.LateGet(activeForm, null, "ActiveObj", indexArgs, null, null, copyBack);
                 if (copyBack[0])
                 {
-                    index = (int)Conversions.ChangeType(RuntimeHelpers.GetObjectValue(objArray1[0]), typeof(int));
+                    index = (int)Conversions.ChangeType(indexArgs[0], typeof(int));
                 }
-                IzmenenieBylo2(RuntimeHelpers.GetObjectValue(obj3), ref flag);
+                IzmenenieBylo2(activeObj, ref changed);
                 index++;
             }
-            if (flag)
+            if (changed)
             {
                 NewLateBinding.LateCall(peremens2.MainForm, null, "ReSelectedListViewOneItem", new object[0], null, null, null, true);
             }
