@@ -164,18 +164,16 @@ internal sealed partial class Props
         peremens.HWOthers = (string[]) Utils.CopyArray(peremens.HWOthers, new string[checked(index + 1)]);
         peremens.HWOthers[index] = peremens.trans("Символ новой строки", false, false, false);
         index = 0;
-        object[] arrayValue = new object[] { peremens.HWOthers, peremens.HWCols, peremens.HWPapki, peremens.HWKnopkiMishi, peremens.HWKeys, peremens.HWAnchors, peremens.HWbkImStyles, peremens.HWCursori, peremens.HWDocks, peremens.HWFlatStyles, peremens.HWFonts, peremens.HWAligns, peremens.HWTextImages, peremens.HWBorderStyles, peremens.HWFixedPanels, peremens.HWOrientations, peremens.HWDeskStyle, peremens.HWDeskResolution, peremens.HWTypeRegistry, peremens.HWTextPositions, peremens.HWScrollBarz, peremens.HWDisplayStyles, peremens.HWTextDirections, peremens.HWReadyStates, peremens.HWDocumentEncodings, peremens.HWRefreshs, peremens.HWFormBorderStyles, peremens.HWStartPositions, peremens.HWWindowStates, peremens.HWAlignments, peremens.HWCellBorderStyles, peremens.HWEditModes, peremens.HWSelectionModes, peremens.HWFilters, peremens.HWLinkBehaviors, peremens.HWMsgStyleButtons, peremens.HWMsgStyleTypes, peremens.HWBdTypes, peremens.HWDateFormats, peremens.HWTickStyles, peremens.HWFileEncodings, peremens.HWSizeModes };
-        peremens.HWCategrs2 = (object[]) arrayValue;
-        int lastCategory = checked(arrayValue.Length - 1);
+        object[] categoryWords = new object[] { peremens.HWOthers, peremens.HWCols, peremens.HWPapki, peremens.HWKnopkiMishi, peremens.HWKeys, peremens.HWAnchors, peremens.HWbkImStyles, peremens.HWCursori, peremens.HWDocks, peremens.HWFlatStyles, peremens.HWFonts, peremens.HWAligns, peremens.HWTextImages, peremens.HWBorderStyles, peremens.HWFixedPanels, peremens.HWOrientations, peremens.HWDeskStyle, peremens.HWDeskResolution, peremens.HWTypeRegistry, peremens.HWTextPositions, peremens.HWScrollBarz, peremens.HWDisplayStyles, peremens.HWTextDirections, peremens.HWReadyStates, peremens.HWDocumentEncodings, peremens.HWRefreshs, peremens.HWFormBorderStyles, peremens.HWStartPositions, peremens.HWWindowStates, peremens.HWAlignments, peremens.HWCellBorderStyles, peremens.HWEditModes, peremens.HWSelectionModes, peremens.HWFilters, peremens.HWLinkBehaviors, peremens.HWMsgStyleButtons, peremens.HWMsgStyleTypes, peremens.HWBdTypes, peremens.HWDateFormats, peremens.HWTickStyles, peremens.HWFileEncodings, peremens.HWSizeModes };
+        peremens.HWCategrs2 = categoryWords;
+        int lastCategory = checked(categoryWords.Length - 1);
         for (int categoryIndex = 0; categoryIndex <= lastCategory; categoryIndex = checked(categoryIndex + 1))
         {
-            int lastItem = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(arrayValue[categoryIndex], null, "Length", new object[0], null, null, null), 1));
+            int lastItem = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(categoryWords[categoryIndex], null, "Length", new object[0], null, null, null), 1));
             for (int itemIndex = 0; itemIndex <= lastItem; itemIndex = checked(itemIndex + 1))
             {
                 peremens.AllHW = (string[]) Utils.CopyArray(peremens.AllHW, new string[checked(index + 1)]);
-                object category = arrayValue[categoryIndex];
-                object[] indexArgs = new object[] { itemIndex };
-                peremens.AllHW[index] = Conversions.ToString(NewLateBinding.LateIndexGet(category, indexArgs, null));
+                peremens.AllHW[index] = Conversions.ToString(NewLateBinding.LateIndexGet(categoryWords[categoryIndex], new object[] { itemIndex }, null));
                 index = checked(index + 1);
             }
         }
