@@ -8,8 +8,6 @@ using Microsoft.VisualBasic.CompilerServices;
 	{
 		public static void CreateArrays()
 		{
-			object[] OpersArray;
-			string[] OthersArray;
 			peremens.DopFuns = new string[19]
 			{
 				peremens.trans("Нет", false, false, false),
@@ -57,8 +55,8 @@ using Microsoft.VisualBasic.CompilerServices;
 				"&    (" + peremens.transInfc("Склеить строки") + ")"
 			};
 			peremens.opers = new string[checked(peremens.Operations.Length - 1 + 1)];
-			int upperBound = checked(peremens.Operations.Length - 1);
-			for (int j = 0; j <= upperBound; j = checked(j + 1))
+			int lastOper = checked(peremens.Operations.Length - 1);
+			for (int j = 0; j <= lastOper; j = checked(j + 1))
 			{
 				peremens.opers[j] = peremens.Operations[j];
 				if (peremens.Operations[j].IndexOf(" (") != -1)
@@ -88,8 +86,8 @@ using Microsoft.VisualBasic.CompilerServices;
 				uslovCount = checked(uslovCount + 1);
 			}
 			peremens.uslovs = new string[checked(peremens.Usloviya.Length - 1 + 1)];
-			int upperBound2 = checked(peremens.Usloviya.Length - 1);
-			for (int l = 0; l <= upperBound2; l = checked(l + 1))
+			int lastUslov = checked(peremens.Usloviya.Length - 1);
+			for (int l = 0; l <= lastUslov; l = checked(l + 1))
 			{
 				peremens.uslovs[l] = peremens.Usloviya[l];
 				if (peremens.Usloviya[l].IndexOf(" (") != -1)
@@ -102,7 +100,7 @@ using Microsoft.VisualBasic.CompilerServices;
 			peremens.uslovs[checked(peremens.uslovs.Length - 1)] = "And";
 			peremens.ReDims(ref peremens.uslovs, 0, 0);
 			peremens.uslovs[checked(peremens.uslovs.Length - 1)] = "Or";
-			OpersArray = new object[6]
+			peremens.Prioritets = new object[6]
 			{
 				new string[1] { "^" },
 				new string[4] { "*", "/", "\\", "%" },
@@ -115,9 +113,7 @@ using Microsoft.VisualBasic.CompilerServices;
 					peremens.trans("_ИЛИ", false, false, false)
 				}
 			};
-			peremens.Prioritets = OpersArray;
-			OthersArray = new string[6] { ",", "(", ")", "[", "]", "\"" };
-			peremens.othersSimb = OthersArray;
+			peremens.othersSimb = new string[6] { ",", "(", ")", "[", "]", "\"" };
 			object[] symbolGroups = new object[2] { peremens.uslovs, peremens.othersSimb };
 			int lastGroup = checked(symbolGroups.Length - 1);
 			int simbCount = 0;
@@ -139,8 +135,8 @@ using Microsoft.VisualBasic.CompilerServices;
 				"next", "step", "while", "do", "loop", "until"
 			};
 			peremens.noSimb = "[^\\.";
-			int upperBound5 = checked(peremens.allSimb.Length - 1);
-			for (int n = 0; n <= upperBound5; n = checked(n + 1))
+			int lastSimb = checked(peremens.allSimb.Length - 1);
+			for (int n = 0; n <= lastSimb; n = checked(n + 1))
 			{
 				peremens.noSimb = peremens.noSimb + "\\" + peremens.allSimb[n];
 			}
