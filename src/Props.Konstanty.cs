@@ -4,7 +4,6 @@ using Microsoft.Win32;
 using System;
 using System.Drawing;
 using System.IO;
-using System.Runtime.CompilerServices;
 using System.Windows.Forms;
 
 
@@ -104,12 +103,11 @@ internal sealed partial class Props {
         peremens.FlatStyles.Add((object)Strings.LCase(peremens.trans("Поднимающийся")), (object)FlatStyle.Popup);
         peremens.FlatStyles.Add((object)Strings.LCase(peremens.trans("Обычный")), (object)FlatStyle.Standard);
         peremens.FlatStyles.Add((object)Strings.LCase(peremens.trans("Системный")), (object)FlatStyle.System);
-        Keys a;
         var InstFonts = new System.Drawing.Text.InstalledFontCollection();
 
         peremens.Fonts.Clear();
-        var loopTo = checked(InstFonts.Families.Length - 1);
-        for (var i = 0; i <= loopTo; i = checked(i + 1))
+        var lastFont = checked(InstFonts.Families.Length - 1);
+        for (var i = 0; i <= lastFont; i = checked(i + 1))
         {
             peremens.Fonts[(object)Strings.LCase(InstFonts.Families[i].Name)] = (object)InstFonts.Families[i].Name;
         }
@@ -149,8 +147,8 @@ internal sealed partial class Props {
         peremens.Papks.Clear();
         if (!peremens.isHelp)
         {
-            peremens.Papks.Add((object)Strings.LCase(peremens.trans("Папка проекта")), RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(peremens2.proj, null, "pPath", new object[0], null, null, null)));
-            peremens.Papks.Add((object)Strings.LCase(peremens.trans("Рисунки проекта")), RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(peremens2.proj, null, "iPath", new object[0], null, null, null)));
+            peremens.Papks.Add((object)Strings.LCase(peremens.trans("Папка проекта")), NewLateBinding.LateGet(peremens2.proj, null, "pPath", new object[0], null, null, null));
+            peremens.Papks.Add((object)Strings.LCase(peremens.trans("Рисунки проекта")), NewLateBinding.LateGet(peremens2.proj, null, "iPath", new object[0], null, null, null));
         }
         else
         {
@@ -181,25 +179,24 @@ internal sealed partial class Props {
         peremens.Papks.Add((object)(peremens.CommandPrefix + Strings.LCase(peremens.trans("Все пользователи"))), (object)(Environment.GetEnvironmentVariable("ALLUSERSPROFILE") + @"\"));
 
 
-        a = default;
-        var Arrays = new object[] {
-        Enum.GetNames(a.GetType()),
-        Enum.GetValues(a.GetType()) };
+        var keyNamesAndValues = new object[] {
+        Enum.GetNames(typeof(Keys)),
+        Enum.GetValues(typeof(Keys)) };
 
         peremens.Keyz.Clear();
-        var loopTo1 = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(Arrays[0], null, "Length", new object[0], null, null, null), 1));
-        for (var i = 0; i <= loopTo1; i = checked(i + 1))
+        var lastKey = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(keyNamesAndValues[0], null, "Length", new object[0], null, null, null), 1));
+        for (var i = 0; i <= lastKey; i = checked(i + 1))
         {
-            object[] array;
+            object[] lcaseArgs;
             bool[] copyBack;
-            var high = RuntimeHelpers.GetObjectValue(NewLateBinding.LateGet(null, typeof(Strings), "LCase",
-                array = new object[] { RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(Arrays[0], new object[] { i }, null)) },
-                null, null, copyBack = new bool[] { true }));
+            var lowerName = NewLateBinding.LateGet(null, typeof(Strings), "LCase",
+                lcaseArgs = new object[] { NewLateBinding.LateIndexGet(keyNamesAndValues[0], new object[] { i }, null) },
+                null, null, copyBack = new bool[] { true });
             if (copyBack[0])
             {
-                NewLateBinding.LateIndexSetComplex(Arrays[0], new object[] { i, RuntimeHelpers.GetObjectValue(array[0]) }, null, true, false);
+                NewLateBinding.LateIndexSetComplex(keyNamesAndValues[0], new object[] { i, lcaseArgs[0] }, null, true, false);
             }
-            peremens.Keyz.Add(RuntimeHelpers.GetObjectValue(high), RuntimeHelpers.GetObjectValue(NewLateBinding.LateIndexGet(Arrays[1], new object[] { i }, null)));
+            peremens.Keyz.Add(lowerName, NewLateBinding.LateIndexGet(keyNamesAndValues[1], new object[] { i }, null));
         }
 
         peremens.DeskStyle.Clear();
