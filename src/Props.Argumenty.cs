@@ -73,13 +73,13 @@ sealed partial class Props
                 return null;
             object grid = NewLateBinding.LateGet(NewLateBinding.LateIndexGet(MyObj, new object[] { 0 }, null), null, "obj", new object[] { }, null, null, null);
             int columnCount = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(grid, null, "columns", new object[] { }, null, null, null), null, "count", new object[] { }, null, null, null), 1)) + 1;
-            var ms = new string[columnCount];
+            var arguments = new string[columnCount];
             for (int i = 0; i <= columnCount - 1; i++)
             {
                 object column = NewLateBinding.LateGet(grid, null, "columns", new object[] { i }, null, null, null);
-                ms[i] = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(peremens.trans("Содержимое для столбца") + " \"", NewLateBinding.LateGet(column, null, "HeaderText", new object[] { }, null, null, null)), "\" (" + Conversions.ToString(i) + ")"));
+                arguments[i] = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(peremens.trans("Содержимое для столбца") + " \"", NewLateBinding.LateGet(column, null, "HeaderText", new object[] { }, null, null, null)), "\" (" + Conversions.ToString(i) + ")"));
             }
-            return ms;
+            return arguments;
         }
         else if (Operators.CompareString(meth, Strings.UCase(peremens.trans("Добавить копию строк")), false) == 0)
             return new[] { peremens.trans("Начальная строка копирования"), peremens.trans("Количество строк для копирования") };
@@ -93,14 +93,14 @@ sealed partial class Props
                 return null;
             object grid = NewLateBinding.LateGet(NewLateBinding.LateIndexGet(MyObj, new object[] { 0 }, null), null, "obj", new object[] { }, null, null, null);
             int columnCount = Conversions.ToInteger(Operators.SubtractObject(NewLateBinding.LateGet(NewLateBinding.LateGet(grid, null, "columns", new object[] { }, null, null, null), null, "count", new object[] { }, null, null, null), 1)) + 1;
-            var ms = new string[columnCount + 1];
-            ms[0] = peremens.trans("Номер строки куда вставлять");
+            var arguments = new string[columnCount + 1];
+            arguments[0] = peremens.trans("Номер строки куда вставлять");
             for (int i = 0; i <= columnCount - 1; i++)
             {
                 object column = NewLateBinding.LateGet(grid, null, "columns", new object[] { i }, null, null, null);
-                ms[checked(i + 1)] = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(peremens.trans("Содержимое для столбца") + Conversions.ToString(i) + " \"", NewLateBinding.LateGet(column, null, "HeaderText", new object[] { }, null, null, null)), "\""));
+                arguments[checked(i + 1)] = Conversions.ToString(Operators.ConcatenateObject(Operators.ConcatenateObject(peremens.trans("Содержимое для столбца") + Conversions.ToString(i) + " \"", NewLateBinding.LateGet(column, null, "HeaderText", new object[] { }, null, null, null)), "\""));
             }
-            return ms;
+            return arguments;
         }
         else if (Operators.CompareString(meth, Strings.UCase(peremens.trans("Вставить копию строк")), false) == 0)
             return new[] { peremens.trans("Номер строки куда вставлять"), peremens.trans("Начальная строка копирования"), peremens.trans("Количество строк для копирования") };

@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.CompilerServices;
 using Microsoft.VisualBasic.CompilerServices;
 using Microsoft.VisualBasic;
 
@@ -11,13 +10,13 @@ internal sealed partial class Props
         prop = Strings.UCase(prop);
 
         peremens.ErrString tt;
-        if (Array.IndexOf((Array)Microsoft.VisualBasic.CompilerServices.NewLateBinding.LateGet(MyObj, null, "PropertysUp", new object[] { }, null, null, null), prop) == -1)
+        if (Array.IndexOf((Array)NewLateBinding.LateGet(MyObj, null, "PropertysUp", new object[] { }, null, null, null), prop) == -1)
         {
             result = MsgBoxResult.Yes;
         }
         else
         {
-            tt = SetPropertyMethod(RuntimeHelpers.GetObjectValue(MyObj), prop, value, null, fromEng);
+            tt = SetPropertyMethod(MyObj, prop, value, null, fromEng);
             if (Operators.CompareString(tt.err, "", false) != 0)
             {
                 if (Operators.CompareString(tt.str, "Cancel", false) == 0)
