@@ -11,140 +11,139 @@ using Microsoft.VisualBasic.CompilerServices;
         //создание составного объекта
         public static void CreateNewMyObjs(string type, ref object MyObjs, bool isRun, bool fromEng)
         {
-            string _type = type;
             checked
             {
-                if (Operators.CompareString(_type, "F", false) == 0)
+                if (Operators.CompareString(type, "F", false) == 0)
                 {
                     // собственно форма
                     //форма - особый случай, его схема не вписывается в принятую
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Forms(true, false, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "B", false) == 0)
+                else if (Operators.CompareString(type, "B", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Button(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "P", false) == 0)
+                else if (Operators.CompareString(type, "P", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Panel(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "M", false) == 0)
+                else if (Operators.CompareString(type, "M", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Memory(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "DP", false) == 0)
+                else if (Operators.CompareString(type, "DP", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new DPanel(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "TP", false) == 0)
+                else if (Operators.CompareString(type, "TP", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new TPage(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "TPs", false) == 0)
+                else if (Operators.CompareString(type, "TPs", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new TPages(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "MM", false) == 0)
+                else if (Operators.CompareString(type, "MM", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new MMenu(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "CM", false) == 0)
+                else if (Operators.CompareString(type, "CM", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new CMenu(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "MMs", false) == 0)
+                else if (Operators.CompareString(type, "MMs", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new MMenus(true, isRun, fromEng, false) }, null);
                 }
-                else if (Operators.CompareString(_type, "Md", false) == 0)
+                else if (Operators.CompareString(type, "Md", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Media(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "A", false) == 0)
+                else if (Operators.CompareString(type, "A", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Audio(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "T", false) == 0)
+                else if (Operators.CompareString(type, "T", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new TextBoks(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "CB", false) == 0)
+                else if (Operators.CompareString(type, "CB", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new CheckBoks(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "RB", false) == 0)
+                else if (Operators.CompareString(type, "RB", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new RadioBut(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "TPl", false) == 0)
+                else if (Operators.CompareString(type, "TPl", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new TPanel(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "W", false) == 0)
+                else if (Operators.CompareString(type, "W", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new WBrowser(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "Tl", false) == 0)
+                else if (Operators.CompareString(type, "Tl", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Table(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "C", false) == 0)
+                else if (Operators.CompareString(type, "C", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new ComboBoks(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "L", false) == 0)
+                else if (Operators.CompareString(type, "L", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new ListBoks(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "Lb", false) == 0)
+                else if (Operators.CompareString(type, "Lb", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Label(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "LLb", false) == 0)
+                else if (Operators.CompareString(type, "LLb", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new LinkLabel(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "RT", false) == 0)
+                else if (Operators.CompareString(type, "RT", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new RichText(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "CD", false) == 0)
+                else if (Operators.CompareString(type, "CD", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new ColorDialog(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "FD", false) == 0)
+                else if (Operators.CompareString(type, "FD", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new FontDialog(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "PD", false) == 0)
+                else if (Operators.CompareString(type, "PD", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new PathDialog(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "SD", false) == 0)
+                else if (Operators.CompareString(type, "SD", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new SaveDialog(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "OD", false) == 0)
+                else if (Operators.CompareString(type, "OD", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new OpenDialog(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "PrD", false) == 0)
+                else if (Operators.CompareString(type, "PrD", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new PrintDialog(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "Tm", false) == 0)
+                else if (Operators.CompareString(type, "Tm", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Timer(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "Pb", false) == 0)
+                else if (Operators.CompareString(type, "Pb", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new PictureBoks(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "Cr", false) == 0)
+                else if (Operators.CompareString(type, "Cr", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new Calendar(true, isRun, fromEng) }, null);
                 }
-                else if (Operators.CompareString(_type, "Tb", false) == 0)
+                else if (Operators.CompareString(type, "Tb", false) == 0)
                 {
                     NewLateBinding.LateIndexSet(MyObjs, new object[] { Operators.SubtractObject(NewLateBinding.LateGet(MyObjs, null, "Length", new object[0], null, null, null), 1), new TrackBar(true, isRun, fromEng) }, null);
                 }
