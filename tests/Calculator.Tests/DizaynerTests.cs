@@ -3,7 +3,7 @@ using System.Linq;
 using System.Windows.Forms;
 using Xunit;
 
-// Вызовы дизайнера (GAPS.md, раздел 1, 12–16): движок с заглушкой дизайнера в роли хозяина
+// Вызовы дизайнера: движок с заглушкой дизайнера в роли хозяина
 public class DizaynerTests : Programma
 {
     private readonly ProektDizaynera proekt = new ProektDizaynera(System.AppDomain.CurrentDomain.BaseDirectory);

@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using Microsoft.VisualBasic.CompilerServices;
 using Xunit;
 
-// Дела калькулятора (GAPS.md, раздел 1, 1–11): через запуск программы и обработчики CodeAlg
+// Дела калькулятора: через запуск программы и обработчики CodeAlg
 public class KalkulyatorTests : Programma
 {
     [Fact]
