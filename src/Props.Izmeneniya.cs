@@ -142,18 +142,18 @@ internal sealed partial class Props
                         }
                         if (Iz.IsTl(activeObj))
                         {
-                            string prop = Strings.UCase(peremens.trans("Номера выделенных строк", false, false, false));
+                            string rowsProp = Strings.UCase(peremens.trans("Номера выделенных строк", false, false, false));
                             object selRows = NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selRows", new object[0], null, null, null);
                             object varPublicPropertys = NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "SelectedRows", new object[0], null, null, null);
-                            Props.izmenitExp(prop, ref selRows, varPublicPropertys, ref changed);
+                            Props.izmenitExp(rowsProp, ref selRows, varPublicPropertys, ref changed);
                             NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selRows", new object[]
                             {
                                 selRows
                             }, null, null, true, true);
-                            string prop2 = Strings.UCase(peremens.trans("Номера выделенных столбцов", false, false, false));
+                            string colsProp = Strings.UCase(peremens.trans("Номера выделенных столбцов", false, false, false));
                             object selCol = NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selCol", new object[0], null, null, null);
                             varPublicPropertys = NewLateBinding.LateGet(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "SelectedColumns", new object[0], null, null, null);
-                            Props.izmenitExp(prop2, ref selCol, varPublicPropertys, ref changed);
+                            Props.izmenitExp(colsProp, ref selCol, varPublicPropertys, ref changed);
                             NewLateBinding.LateSetComplex(NewLateBinding.LateGet(NewLateBinding.LateGet(activeObj, null, "obj", new object[0], null, null, null), null, "Props", new object[0], null, null, null), null, "selCol", new object[]
                             {
                                 selCol
