@@ -1,6 +1,5 @@
 using Microsoft.VisualBasic;
 using Microsoft.VisualBasic.CompilerServices;
-using System;
 using System.Windows.Forms;
 
 internal sealed partial class Props
